@@ -20,6 +20,7 @@ static class Program
         Application application = args[0] switch
         {
             "App_Bewegungsmelder_C" => App_Bewegungsmelder_C.Create(new Channel()),
+            "App_Konstantlichtschalter" => App_Konstantlichtschalter.Create(new Channel()),
             _ => null,
         };
         if (application == null)
