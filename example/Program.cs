@@ -37,7 +37,7 @@ static class Program
                 if (parameter == null)
                     return Fail("unknown page or parameter: " + nameAndValue[0]);
             }
-            object value = null;
+            object value;
             if (nameAndValue.Length == 2 && long.TryParse(nameAndValue[1], NumberStyles.Integer, CultureInfo.InvariantCulture, out long whole))
                 value = whole;
             else if (nameAndValue.Length == 2 && decimal.TryParse(nameAndValue[1], NumberStyles.Float, CultureInfo.InvariantCulture, out decimal number))
@@ -70,8 +70,9 @@ static class Program
         string line = indent + parameter.GetType().Name;
         if (parameter.Variable != null)
             line += " = " + Convert.ToString(parameter.ParameterValue, CultureInfo.InvariantCulture);
-        if (parameter.Variable is VariableEnum options && options.TextOf(parameter.ParameterValue) != null)
-            line += " " + options.TextOf(parameter.ParameterValue);
+        string option = (parameter.Variable as VariableEnum)?.TextOf(parameter.ParameterValue);
+        if (option != null)
+            line += " " + option;
         if (!parameter.Visible)
             line += " (hidden)";
         Console.WriteLine(line);
