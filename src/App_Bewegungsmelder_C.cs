@@ -736,19 +736,19 @@ Par_OverwriteSettingsAfterDownload.Create(this)
                 }
             }
                 /// <summary>
-                /// The options run from 1 to 4, with no 0. Elsewhere, value 2 hides the output-time
-                /// settings and value 1 hides the brightness page and the movement-trigger
-                /// evaluation.
+                /// The options run from 0 to 3, the values the Exists getters test. Elsewhere, value
+                /// 2 hides the output-time settings and value 1 hides the brightness page and the
+                /// movement-trigger evaluation.
                 /// </summary>
                 public class Var_OperationMode_SOO: VariableEnum
                 {
                     Var_OperationMode_SOO()
                     {
                         Options options = new Options();
-                        options["Text_Melder"] = 1;
-options["Text_Zeitautomatik"] = 2;
-options["Text_Halbautomatik"] = 3;
-options["Text_Automatik"] = 4;
+                        options["Text_Melder"] = 0;
+options["Text_Zeitautomatik"] = 1;
+options["Text_Halbautomatik"] = 2;
+options["Text_Automatik"] = 3;
                         this.Initialize(options);
                     }
 
@@ -787,7 +787,7 @@ options["Text_Automatik"] = 4;
                 }
             }
                 /// <summary>
-                /// Only Text_Melder (1) is offered, so in cyclic output mode the mode list has one
+                /// Only Text_Melder (0) is offered, so in cyclic output mode the mode list has one
                 /// entry.
                 /// </summary>
                 public class Var_OperationMode_TSS: VariableEnum
@@ -795,7 +795,7 @@ options["Text_Automatik"] = 4;
                     Var_OperationMode_TSS()
                     {
                         Options options = new Options();
-                        options["Text_Melder"] = 1;
+                        options["Text_Melder"] = 0;
                         this.Initialize(options);
                     }
 
@@ -1571,7 +1571,7 @@ options["Text_sofortaus"] = 2;
             {
                 get
                 {
-                    // Needs OutputSelect 0, plus SOO present and not 2. Example: SOO 4 gives true
+                    // Needs OutputSelect 0, plus SOO present and not 2. Example: SOO 3 gives true
                     // and SOO 2 gives false. With OutputSelect 1, both the first test and SOO's
                     // own Exists fail.
                     if (this.Application.Parameters[1].Parameters[2].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[2].ParameterValue) == 0 && this.Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) != 2)
@@ -1920,7 +1920,7 @@ options["Text_aktiviert"] = 1;
                 get
                 {
                     // Because && binds tighter than ||, this reads SOO==1 || SOO==2 || SOO==3 ||
-                    // ((TSS==0 || SOO==0) && toggle==1). Example: SOO 4 with the toggle enabled
+                    // ((TSS==0 || SOO==0) && toggle==1). Example: SOO 0 with the toggle disabled
                     // gives false; SOO 2 gives true whatever the toggle holds.
                     if (this.Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 1 || (this.Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 2 || (this.Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 3 || (this.Application.Parameters[1].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[1].ParameterValue) == 0 || this.Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 0) && this.Application.Parameters[6].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[6].Parameters[0].ParameterValue) == 1)))
                         return true;
@@ -2956,7 +2956,7 @@ options["Text_invers"] = 1;
             {
                 get
                 {
-                    // Reads as SOO==1 || SOO==2 || SOO==3 || toggle==1. Example: SOO 4 with the
+                    // Reads as SOO==1 || SOO==2 || SOO==3 || toggle==1. Example: SOO 0 with the
                     // toggle at 0 gives false, and any of modes 1 to 3 gives true whatever the
                     // toggle holds.
                     if (this.Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 1 || (this.Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 2 || (this.Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 3 || this.Application.Parameters[6].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[6].Parameters[0].ParameterValue) == 1)))

@@ -47,6 +47,10 @@ namespace Tests
             Assert.True(Exists(app, "Pag_Advanced.Par_OutputControlTimeRepeat"));
             Assert.DoesNotContain("Obj_SwitchOnOff", ExistingObjects(app));
             Assert.Contains("Obj_TimedStartStop", ExistingObjects(app));
+
+            // Choosing the only cyclic mode keeps the toggle switch.
+            Set(app, "Pag_Common.Par_OperationMode_TSS", 0L);
+            Assert.True(Exists(app, "Pag_ExternalSwitch.Par_EnableToggleDeviceContextObj"));
         }
 
         [Fact]
@@ -112,7 +116,7 @@ namespace Tests
             Assert.True(elapse.Exists);
             Assert.False(elapse.Visible);
 
-            Set(app, "Pag_Common.Par_OperationMode_SOO", 4L);
+            Set(app, "Pag_Common.Par_OperationMode_SOO", 3L);
             Assert.True(elapse.Visible);
 
             Set(app, "Pag_Common.Par_OutputSelect", 1L);
@@ -149,25 +153,22 @@ namespace Tests
         [Fact]
         public void LedAndToggle_FollowTheMode()
         {
-            // Mode 0 is the default before a mode is chosen; the options offer 1 to 4.
             var app = App();
+            Set(app, "Pag_Common.Par_OperationMode_SOO", 0L);
             Assert.True(Exists(app, "Pag_ExternalSwitch.Par_EnableToggleDeviceContextObj"));
             Assert.False(Exists(app, "Pag_StateDisplay.Par_EnableLEDObj"));
             Set(app, "Pag_ExternalSwitch.Par_EnableToggleDeviceContextObj", 1L);
             Assert.True(Exists(app, "Pag_StateDisplay.Par_EnableLEDObj"));
 
+            // The automatic mode is among them and keeps the toggle switch too.
+            Assert.Equal("Text_Automatik", ((VariableEnum)Get(app, "Pag_Common.Par_OperationMode_SOO").Variable).TextOf(3L));
             foreach (long mode in new[] { 1L, 2L, 3L })
             {
                 Set(app, "Pag_Common.Par_OperationMode_SOO", mode);
                 Assert.True(Exists(app, "Pag_StateDisplay.Par_EnableLEDObj"));
                 Assert.True(Exists(app, "Pag_ExternalSwitch.Par_EnableToggleDeviceContextObj"));
+                Assert.Contains("Obj_ToggelDeviceContext", ExistingObjects(app));
             }
-
-            Set(app, "Pag_Common.Par_OperationMode_SOO", 4L);
-            Assert.False(Exists(app, "Pag_StateDisplay.Par_EnableLEDObj"));
-            Assert.False(Exists(app, "Pag_ExternalSwitch.Par_EnableToggleDeviceContextObj"));
-            Assert.False(Exists(app, "Pag_ExternalSwitch.Par_ToggleDeviceContextLogic"));
-            Assert.DoesNotContain("Obj_ToggelDeviceContext", ExistingObjects(app));
         }
 
         [Fact]
@@ -250,7 +251,7 @@ namespace Tests
             Assert.True(Exists(app, "Pag_SensorSelect.Par_EnableSensor4"));
 
             Assert.Throws<ArgumentException>(() => Set(app, "Pag_Common.Par_OutputSelect", 2L));
-            Assert.Throws<ArgumentException>(() => Set(app, "Pag_Common.Par_OperationMode_SOO", 0L));
+            Assert.Throws<ArgumentException>(() => Set(app, "Pag_Common.Par_OperationMode_SOO", 4L));
             Assert.Throws<ArgumentException>(() => Set(app, "Pag_Brightness.Par_BrightnessThresholdExtern", 0.5m));
             Assert.Throws<ArgumentException>(() => Set(app, "Pag_Advanced.Par_OutputControlTimeElapse", 9L));
             Assert.Equal(0, Get(app, "Pag_Common.Par_OutputSelect").ParameterValue);
