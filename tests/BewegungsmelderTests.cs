@@ -160,7 +160,7 @@ namespace Tests
             Set(app, "Pag_ExternalSwitch.Par_EnableToggleDeviceContextObj", 1L);
             Assert.True(Exists(app, "Pag_StateDisplay.Par_EnableLEDObj"));
 
-            // The automatic mode is among them and keeps the toggle switch too.
+            // Modes 1 to 3, the automatic mode (3) among them, show the LED switch and keep the toggle switch.
             Assert.Equal("Text_Automatik", ((VariableEnum)Get(app, "Pag_Common.Par_OperationMode_SOO").Variable).TextOf(3L));
             foreach (long mode in new[] { 1L, 2L, 3L })
             {
