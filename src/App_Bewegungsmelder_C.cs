@@ -65,8 +65,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// </summary>
         public static App_Bewegungsmelder_C Create(Channel channel)
         {
-            App_Bewegungsmelder_C Result = new App_Bewegungsmelder_C(channel);
-            return Result;
+            return new App_Bewegungsmelder_C(channel);
         }
 
         /// <summary>
