@@ -2852,9 +2852,7 @@ Par_ExternalSwitchLogic.Create(this)
                 Par_EnableToggleDeviceContextObj(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    // Its variable class is named Var_EnableToggleDeviceContextLogicObj and is
-                    // nested below this class.
-                    this.Initialize(22u, PDBEnums.AddressAttribute.NO_ADD, 1u, 1ul, 0, 0, PDBEnums.ParameterType.Enumeration_8Bit, Var_EnableToggleDeviceContextLogicObj.Create(), 0, true,0, "Text_ObjektfuerUmschaltungaufdenextTastereingang", "hlpTxt$App_Bewegungsmelder$Par_EnableToggleDeviceContextObj");
+                    this.Initialize(22u, PDBEnums.AddressAttribute.NO_ADD, 1u, 1ul, 0, 0, PDBEnums.ParameterType.Enumeration_8Bit, Var_EnableToggleDeviceContextObj.Create(), 0, true,0, "Text_ObjektfuerUmschaltungaufdenextTastereingang", "hlpTxt$App_Bewegungsmelder$Par_EnableToggleDeviceContextObj");
                 }
 
                 public static Par_EnableToggleDeviceContextObj Create(Parameter parameter)
@@ -2874,9 +2872,9 @@ Par_ExternalSwitchLogic.Create(this)
                         return false;
                 }
             }
-                public class Var_EnableToggleDeviceContextLogicObj: VariableEnum
+                public class Var_EnableToggleDeviceContextObj: VariableEnum
                 {
-                    Var_EnableToggleDeviceContextLogicObj()
+                    Var_EnableToggleDeviceContextObj()
                     {
                         Options options = new Options();
                         options["Text_deaktiviert"] = 0;
@@ -2884,9 +2882,9 @@ options["Text_aktiviert"] = 1;
                         this.Initialize(options);
                     }
 
-                    public static Var_EnableToggleDeviceContextLogicObj Create()
+                    public static Var_EnableToggleDeviceContextObj Create()
                     {
-                        return new Var_EnableToggleDeviceContextLogicObj();
+                        return new Var_EnableToggleDeviceContextObj();
                     }
                 }
             }
