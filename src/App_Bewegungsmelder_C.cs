@@ -1457,9 +1457,6 @@ options["Text_invers"] = 1;
                 Par_EnableDefault(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    // Var_Enable resolves to the class nested in Par_EnableDefault.
-                    // Par_EnableConfig has its own Var_Enable with different options, and each
-                    // parameter picks up the one nested inside itself.
                     this.Initialize(7u, PDBEnums.AddressAttribute.NO_ADD, 1u, 8ul, 3, 0, PDBEnums.ParameterType.Enumeration_8Bit, Var_Enable.Create(), 0, true,0, "Text_FreigabenachBusspannungswiederkehr", "hlpTxt$App_Bewegungsmelder$Par_EnableDefault");
                 }
 
@@ -1480,8 +1477,7 @@ options["Text_invers"] = 1;
                 }
             }
                 /// <summary>
-                /// Offers Text_gesperrt (0) and Text_freigegeben (1). It is distinct from the
-                /// three-option Var_Enable inside Par_EnableConfig.
+                /// Offers Text_gesperrt (0) and Text_freigegeben (1).
                 /// </summary>
                 public class Var_Enable: VariableEnum
                 {
@@ -1508,7 +1504,7 @@ options["Text_freigegeben"] = 1;
                 Par_EnableConfig(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(7u, PDBEnums.AddressAttribute.NO_ADD, 1u, 48ul, 4, 1, PDBEnums.ParameterType.Enumeration_8Bit, Var_Enable.Create(), 0, true,0, "Text_VerhaltendesAusgangsbeiEntzugderFreigabe", "hlpTxt$App_Bewegungsmelder$Par_EnableConfig");
+                    this.Initialize(7u, PDBEnums.AddressAttribute.NO_ADD, 1u, 48ul, 4, 1, PDBEnums.ParameterType.Enumeration_8Bit, Var_EnableConfig.Create(), 0, true,0, "Text_VerhaltendesAusgangsbeiEntzugderFreigabe", "hlpTxt$App_Bewegungsmelder$Par_EnableConfig");
                 }
 
                 public static Par_EnableConfig Create(Parameter parameter)
@@ -1529,12 +1525,11 @@ options["Text_freigegeben"] = 1;
                 }
             }
                 /// <summary>
-                /// Three options, 0 to 2, local to Par_EnableConfig. The name matches the class in
-                /// Par_EnableDefault only by coincidence of scope.
+                /// Three options, 0 to 2.
                 /// </summary>
-                public class Var_Enable: VariableEnum
+                public class Var_EnableConfig: VariableEnum
                 {
-                    Var_Enable()
+                    Var_EnableConfig()
                     {
                         Options options = new Options();
                         options["Text_keineAenderung"] = 0;
@@ -1543,9 +1538,9 @@ options["Text_sofortaus"] = 2;
                         this.Initialize(options);
                     }
 
-                    public static Var_Enable Create()
+                    public static Var_EnableConfig Create()
                     {
-                        return new Var_Enable();
+                        return new Var_EnableConfig();
                     }
                 }
             }
